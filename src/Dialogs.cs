@@ -41,7 +41,6 @@ public partial class SheetLang : System.Collections.IEnumerable
 	/// Row order follows the sheet. Each property below returns a fixed position, so inserting or
 	/// removing a row before 1058 shifts every later entry unless the indices are renumbered.
 	/// </summary>
-	Lang[] _rows;
 
 	/// <summary>
 	/// ho11 covers 784 to 816, 33 rows. Within each scene the entries are sorted by item name.
@@ -1435,6 +1434,11 @@ public partial class SheetLang : System.Collections.IEnumerable
 		}
 	}
 
+
+	public System.Collections.IEnumerator GetEnumerator()
+	{
+		return new SheetEnumerator(this);
+	}
 
 	/// <summary>
 	/// Walks _rows in index order. It reads the field on every call, so it follows whatever array

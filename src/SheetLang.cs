@@ -1,5 +1,25 @@
 namespace DataTypes
 {
+	public class Lang
+	{
+		public string id;
+		public string value;
+		public string en;
+		public string fr;
+		public string de;
+		public string nl;
+
+		public Lang(string id, string value, string en, string fr, string de, string nl)
+		{
+			this.id = id;
+			this.value = value;
+			this.en = en;
+			this.fr = fr;
+			this.de = de;
+			this.nl = nl;
+		}
+	}
+
 	public partial class SheetLang : System.Collections.IEnumerable
 	{
 		public System.DateTime updated = new System.DateTime(2020, 4, 24, 15, 32, 43);
