@@ -27,6 +27,17 @@ namespace DataTypes.Tests
 			Assert.Equal(new string[] { id, value, en, fr, de, nl }, new string[] { row.id, row.value, row.en, row.fr, row.de, row.nl });
 		}
 
+		private static void AssertScene(SheetScenes scenes, Scenes named, int index, string id, int unlock, int type)
+		{
+			Scenes scene = scenes[id];
+			Assert.Equal(id, scene.id);
+			Assert.Equal(unlock, scene.unlock);
+			Assert.Equal(type, scene.type);
+			Assert.Same(scene, scenes[index]);
+			Assert.Same(scene, named);
+			Assert.True(scenes.ContainsKey(id));
+		}
+
 		[Fact]
 		public void ItemPropertiesReturnTheirRowsWithEachLanguageInItsField()
 		{
@@ -53,21 +64,8 @@ namespace DataTypes.Tests
 		public void ScenesAreFoundByIdIndexAndNamedProperty()
 		{
 			SheetScenes scenes = NewScenes();
-			Scenes ho3 = scenes["ho3"];
-			Assert.Equal("ho3", ho3.id);
-			Assert.Equal(2, ho3.unlock);
-			Assert.Equal(0, ho3.type);
-			Assert.Same(ho3, scenes[2]);
-			Assert.Same(ho3, scenes.ho3);
-			Assert.True(scenes.ContainsKey("ho3"));
-
-			Scenes puzzle = scenes["puzzle_5"];
-			Assert.Equal("puzzle_5", puzzle.id);
-			Assert.Equal(3, puzzle.unlock);
-			Assert.Equal(1, puzzle.type);
-			Assert.Same(puzzle, scenes[19]);
-			Assert.Same(puzzle, scenes.puzzle_5);
-			Assert.True(scenes.ContainsKey("puzzle_5"));
+			AssertScene(scenes, scenes.ho3, 2, "ho3", 2, 0);
+			AssertScene(scenes, scenes.puzzle_5, 19, "puzzle_5", 3, 1);
 
 			List<string> ids = new List<string>();
 			foreach (Scenes scene in scenes)
