@@ -22,6 +22,11 @@ namespace DataTypes.Tests
 			return scenes;
 		}
 
+		private static string IdOf(object row)
+		{
+			return row is Lang ? ((Lang)row).id : ((Scenes)row).id;
+		}
+
 		private static void AssertLang(Lang row, string id, string value, string en, string fr, string de, string nl)
 		{
 			Assert.Equal(new string[] { id, value, en, fr, de, nl }, new string[] { row.id, row.value, row.en, row.fr, row.de, row.nl });
@@ -118,6 +123,7 @@ namespace DataTypes.Tests
 		public void EnumeratorsThrowBeforeMoveNextStopAtTheLastRowAndReset()
 		{
 			IEnumerable[] tables = new IEnumerable[] { NewLang(), NewScenes() };
+			string[] firstIds = new string[] { "play", "ho1" };
 			string[] lastIds = new string[] { "ho15_waterscooter", "puzzle_5" };
 			for (int t = 0; t < tables.Length; t++)
 			{
@@ -127,13 +133,11 @@ namespace DataTypes.Tests
 				{
 				}
 				Assert.False(e.MoveNext());
-				object last = e.Current;
-				Assert.Equal(lastIds[t], last is Lang ? ((Lang)last).id : ((Scenes)last).id);
+				Assert.Equal(lastIds[t], IdOf(e.Current));
 				e.Reset();
 				Assert.Throws<IndexOutOfRangeException>(delegate { object unused = e.Current; });
 				Assert.True(e.MoveNext());
-				object first = e.Current;
-				Assert.Equal(t == 0 ? "play" : "ho1", first is Lang ? ((Lang)first).id : ((Scenes)first).id);
+				Assert.Equal(firstIds[t], IdOf(e.Current));
 			}
 		}
 	}
