@@ -61,6 +61,7 @@ namespace DataTypes.Tests
 			}
 			Assert.Equal(1059, rows.Count);
 			Assert.Equal("play", rows[0].id);
+			AssertLang(rows[31], "enterprofile", "Создать новый профиль", "Create new profile", "Créez un nouveau profil", "Neues Profil", "Creëer een nieuw profiel");
 			Assert.Equal("ho11_glasses", rows[784].id);
 			Assert.Equal("ho15_waterscooter", rows[1058].id);
 		}
